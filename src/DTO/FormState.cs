@@ -1,0 +1,8 @@
+namespace Ellelor.Annotator.DTO;
+
+/// <summary>
+/// Holds no state fields.
+/// </summary>
+public class FormState
+{
+}
