@@ -4,10 +4,8 @@ namespace Ellelor.Annotator;
 
 public partial class HelpWindow : Window
 {
-    /// <summary>
-    /// This constructor does not call InitializeComponent.
-    /// </summary>
     public HelpWindow()
     {
+        InitializeComponent();
     }
 }
