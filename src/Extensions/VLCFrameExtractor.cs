@@ -1,7 +1,7 @@
 namespace Ellelor.Annotator.Extensions
 {
     /// <summary>
-    /// Empty class placed in the Extensions namespace despite its folder.
+    /// Declares no members.
     /// </summary>
     public class VLCFrameExtractor
     {
